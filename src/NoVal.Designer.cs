@@ -53,7 +53,7 @@ namespace WindowsApplication1 {
             this.PerformLayout();
 
         }
-        #region Webforms Designer Generated Fields
+        #region Windows Form Designer Generated Fields
 
         private System.Windows.Forms.Label _Label1;
 
